@@ -22,7 +22,7 @@ public class editobject2 : MonoBehaviour
     public float spacing = 2f;
 
 
-    public static int Size;
+    public static int Size = 5;
       
     /// <summary>
     /// Length is taken from Size when the component is created; Start fills indexes 0 to 4.
