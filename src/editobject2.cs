@@ -25,9 +25,10 @@ public class editobject2 : MonoBehaviour
     public static int Size = 5;
       
     /// <summary>
-    /// Length is taken from Size when the component is created; Start fills indexes 0 to 4.
+    /// Length is taken from Size when the component is created, but is never less than the five
+    /// that Start fills (indexes 0 to 4).
     /// </summary>
-    private GameObject[] Tiles = new GameObject[Size];
+    private GameObject[] Tiles = new GameObject[System.Math.Max(Size, 5)];
 	
 	public GameObject saya;
 

@@ -50,6 +50,12 @@ public class JobTests
     public void LaysTheTiles()
     {
         Assert.Equal(5, Play().Count(line => line.StartsWith("Tile(Clone) ")));
+
+        // A Size below the five that Start fills, set before the component is made, in this process
+        editobject2.Size = 0;
+        new UnityEngine.GameObject("tiles", typeof(editobject2)).SendMessage("Start");
+        Assert.Equal(5, UnityEngine.Object.FindObjectsOfType<UnityEngine.GameObject>(false)
+            .Count(obj => obj.name == "Tile(Clone)"));
     }
 
     [Fact]
