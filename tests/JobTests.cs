@@ -6,7 +6,8 @@ using Xunit;
 
 /// <summary>
 /// Each test plays the scene through the start program, in a process of its own so that no two
-/// share the stand-in's scene and PlayerPrefs, and reads the lines it prints.
+/// share the stand-in's scene and PlayerPrefs, and reads the lines it prints. Only LaysTheTiles
+/// also plays one case in the test's own process, as the start cannot set editobject2.Size.
 /// </summary>
 public class JobTests
 {
